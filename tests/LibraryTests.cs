@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Xml;
 using System.Xml.Serialization;
 using TelbeVan.HearthstoneHelp;
@@ -99,5 +100,21 @@ public class LibraryTests : IDisposable
         DownloadFileInfo info = new DownloadFileInfo("http://localhost/a.dll", "plugins\\a.dll", "1.2", 42);
         Assert.Equal("a.dll", info.FileName);
         Assert.Equal("plugins\\a.dll", info.FileFullName);
+    }
+
+    [Fact]
+    public void EmbeddedImagesAndArchive()
+    {
+        Type resources = typeof(TelbeVan.HearthstoneHelp.Properties.Resources);
+        int count = 0;
+        foreach (PropertyInfo property in resources.GetProperties(BindingFlags.Static | BindingFlags.NonPublic))
+        {
+            if (property.PropertyType == typeof(System.Drawing.Bitmap) || property.PropertyType == typeof(byte[]))
+            {
+                Assert.True(property.GetValue(null) != null, property.Name);
+                count++;
+            }
+        }
+        Assert.Equal(17, count);
     }
 }
