@@ -10,9 +10,9 @@ namespace TelbeVan.HearthstoneHelp {
         public string DownloadUrl {
             get { return downloadUrl; }
         }
-        private string fileName = "";
+        private string fileFullName = "";
         public string FileFullName {
-            get { return fileName; }
+            get { return fileFullName; }
         }
         /// <summary>
         /// Derived from the stored name, e.g. "plugins\a.dll" gives "a.dll", while FileFullName
@@ -32,7 +32,7 @@ namespace TelbeVan.HearthstoneHelp {
         }
         public DownloadFileInfo(string url, string name, string ver, int size) {
             this.downloadUrl = url;
-            this.fileName = name;
+            this.fileFullName = name;
             this.lastver = ver;
             this.size = size;
         }
