@@ -45,8 +45,7 @@ namespace TelbeVan.HearthstoneHelp
             XmlDoc.Load(file_path); //加载Xml文档
 
             //查找要插入的节点是否存在,存在就更新.不存在就创建
-            string returnValue = UpdateXml(file_path, Element_Big, Element_name, Element_value);
-            if (returnValue != "1")
+            if (UpdateXml(file_path, Element_Big, Element_name, Element_value) != "1")
             {
                 //存储根节点下的子节点的数据
                 XmlNode RootNode = XmlDoc.SelectSingleNode(Element_Big);
@@ -81,7 +80,7 @@ namespace TelbeVan.HearthstoneHelp
                 // changes only the first.
                 foreach (XmlNode xn in NodeList) {
                     XmlElement xe = (XmlElement)xn;
-                    if (xe.Name.ToString() == Element_name)
+                    if (xe.Name == Element_name)
                     {
                         returnValue = xe.InnerText;
                     }
